@@ -14,6 +14,9 @@ namespace SIPManager
 
         private void Application_Startup(object sender, StartupEventArgs e)
         {
+            // Shift_JIS を読み書きできるようにする
+            System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
+
             // Zero timeout tests ownership without waiting; failure means another copy holds the
             // named mutex.
             if (mutex.WaitOne(0, false) == false)

@@ -361,11 +361,11 @@ namespace SIPManager
         public enum TabIndex
         {
             /// <summary>
-            /// The tab numbers are the implicit enum values, starting at 0 for Terminal and rising
+            /// The tab numbers are the implicit enum values, starting at 0 for PhoneInfo and rising
             /// by one through Maintenance at 11. Any code that casts a tab position to or from this
             /// enum depends on this order.
             /// </summary>
-            Terminal,
+            PhoneInfo,
             UserMode,
             Network,
             Server,

@@ -17,7 +17,6 @@ using SIPManager.EDIT;
 using SIPManager.FILE;
 using SIPManager.FUNCWINDOW;
 using SIPManager.MDB;
-using SIPManager.Receive;
 using SIPManager.SUBWINDOW;
 using SIPManager.TFTPsv;
 

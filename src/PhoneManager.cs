@@ -1,4 +1,4 @@
-using ComStructure;
+using static SIPManager.ComStructure;
 using SIPManager.Data;
 using SIPManager.EDIT;
 using SIPManager.FILE;

@@ -6,6 +6,7 @@ using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Shapes;
 using System.IO;
+using SIPManager.TFTPsv;
 
 namespace SIPManager
 {
@@ -104,6 +105,12 @@ namespace SIPManager
             // The progress window is not shown here. It is only handed to FtpRequestAsync.
             FtpRequestAsync pbaw = new FtpRequestAsync(progressBarWindow);
             pbaw.AddressBookWrite(this.group_name, this.SelectTerminalData, text);
+        }
+
+        public override bool CheckTextValue()
+        {
+            // 入力項目が無いため、チェックは不要
+            return true;
         }
 
         private void button_AddressBookClose_Click(object sender, RoutedEventArgs e)

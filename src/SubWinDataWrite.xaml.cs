@@ -27,6 +27,12 @@ namespace SIPManager
             return;
         }
 
+        public override bool CheckTextValue()
+        {
+            // 入力項目が無いため、チェックは不要
+            return true;
+        }
+
         private void button_DataWriteClose_Click(object sender, RoutedEventArgs e)
         {
             this.Close();

@@ -5,6 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
 using System.IO;
+using SIPManager.TFTPsv;
 
 namespace SIPManager
 {
@@ -69,6 +70,12 @@ namespace SIPManager
             string text = ".\\Firm\\" + this.ComboBox_FirmList.Text;
             FtpRequestAsync pbaw = new FtpRequestAsync(progressBarWindow);
             pbaw.FirmwareWrite(this.group_name, this.SelectTerminalData, text);
+        }
+
+        public override bool CheckTextValue()
+        {
+            // 入力項目が無いため、チェックは不要
+            return true;
         }
 
         private void button_FirmWriteClose_Click(object sender, RoutedEventArgs e)

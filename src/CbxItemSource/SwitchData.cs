@@ -1,6 +1,5 @@
 using SIPManager.CbxItemSource;
 using System.Runtime.CompilerServices;
-using SIPManager.Debug;
 
 #region キー & リング設定用コンボボックスの中身
 namespace SIPManager.CbxItemSource

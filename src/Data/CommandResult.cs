@@ -19,7 +19,7 @@ namespace SIPManager.Data
         {
             var builder = new StringBuilder(1024);
 
-            if (this.Command == Command.WRITE_SYSTEM_DATA) {
+            if (this.Command == Command.SEND_SYSTEM_DATA) {
                 builder.Append("設定送信:");
             } else if (this.Command == Command.READ_SYSTEM_DATA) {
                 builder.Append("設定取込:");

@@ -616,7 +616,7 @@ namespace SIPManager.EDIT
             // Identity fields (data_index, item_no, mac_adr, extension) are not compared, so two
             // phones with equal settings but different identities count as unchanged. For example,
             // if only dns_2 differs, the whole expression is true and the method returns true.
-            if (!(IsDifference(this.dhcp, org.dhcp) |
+            if ((IsDifference(this.dhcp, org.dhcp) |
                 IsDifference(this.ipadr, org.ipadr) |                
                 IsDifference(this.subnetmask, org.subnetmask) |
                 IsDifference(this.gwadr, org.gwadr) |
@@ -642,7 +642,7 @@ namespace SIPManager.EDIT
                 IsDifference(this.stun_client, org.stun_client) |
                 IsDifference(this.stun_adr, org.stun_adr) |
                 IsDifference(this.stun_port, org.stun_port) | 
-                IsDifference(this.stun_keep_time, org.stun_keep_time))
+                IsDifference(this.stun_keep_time, org.stun_keep_time)) == 0
                 )
             {
                 // No compared setting differs from org.

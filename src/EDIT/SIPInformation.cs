@@ -400,7 +400,7 @@ namespace SIPManager.EDIT
         {
             // The single '|' evaluates all sixteen comparisons, and the result is true if any one
             // differs. The MAC address, extension, data_index and item_no are not compared.
-            if (!(IsDifference(this.registrartime, org.registrartime) |
+            if ((IsDifference(this.registrartime, org.registrartime) |
                 IsDifference(this.invite_timeout, org.invite_timeout) |
                 IsDifference(this.sipfirst, org.sipfirst) |
                 IsDifference(this.sip_interval, org.sip_interval) |
@@ -415,7 +415,7 @@ namespace SIPManager.EDIT
                 IsDifference(this.sip_re_subscribe, org.sip_re_subscribe) |
                 IsDifference(this.remote_party_id, org.remote_party_id) |
                 IsDifference(this.recv_cancel, org.recv_cancel) |
-                IsDifference(this.chk_hold200sdp, org.chk_hold200sdp))
+                IsDifference(this.chk_hold200sdp, org.chk_hold200sdp)) == 0
                 )
             {
                 // Every compared SIP setting matches org.

@@ -307,7 +307,7 @@ namespace SIPManager.EDIT
             // The single '|' runs every comparison, and the result is true if any one differs.
             // Identity fields are left out, so pasting onto a phone with another MAC address or
             // extension does not count as a difference by itself.
-            if (!(IsDifference(this.registrarserver, org.registrarserver) |
+            if ((IsDifference(this.registrarserver, org.registrarserver) |
                 IsDifference(this.addressmode, org.addressmode) |
                 IsDifference(this.incoming, org.incoming) |
                 IsDifference(this.extension_id, org.extension_id) |
@@ -317,7 +317,7 @@ namespace SIPManager.EDIT
                 IsDifference(this.ip_ca2, org.ip_ca2) |
                 IsDifference(this.domain, org.domain) |
                 IsDifference(this.disp, org.disp) |
-                IsDifference(this.startup_unreg, org.startup_unreg))
+                IsDifference(this.startup_unreg, org.startup_unreg)) == 0
                 )
             {
                 // No compared server setting differs from org.

@@ -1,4 +1,3 @@
-using SIPManager.Common;
 using System;
 
 

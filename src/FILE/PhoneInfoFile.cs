@@ -141,8 +141,8 @@ namespace SIPManager.FILE
                 {
                     // XML（シリアライザ）
                     serializer.Serialize(writing, PhoneInfo, xsn);
-                    // Splits on "\r\n", which is the StringWriter line break on Windows.
-                    string[] list = writing.ToString().Split(new[] { "\r\n" }, StringSplitOptions.None);
+                    // Splits on "\r\n", the StringWriter line break on Windows, or on "\n" elsewhere.
+                    string[] list = writing.ToString().Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
 
                     // No byte order mark is written, so the header line is the first bytes of the
                     // file. An existing file is overwritten.

@@ -1,4 +1,3 @@
-using SIPManager.Debug;
 using SIPManager.Util;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,11 +1,6 @@
 using System;
-using SIPManager.EDITOR;
 using SIPManager.EDIT;
-using SIPManager.COMMON.WINDOW;
 using SIPManager.Util;
-using SIPManager.MGR;
-using SIPManager.COMMON.COMBO;
-using SIPManager.COMMON;
 
 namespace SIPManager.SUBWINDOW
 {

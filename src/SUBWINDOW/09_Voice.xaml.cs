@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using SIPManager.Debug;
 using SIPManager.EDIT;
 using SIPManager.Util;
 

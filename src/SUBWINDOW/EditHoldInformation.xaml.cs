@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using SIPManager.Util.WPFWindow;
 using SIPManager.Util;
 
 

@@ -2,7 +2,6 @@ using System.Windows.Controls;
 using System.Windows;
 
 using SIPManager.Util;
-using SIPManager.Util.WPFWindow;
 
 namespace SIPManager.SUBWINDOW
 {

@@ -1,7 +1,6 @@
 using System.Windows.Controls;
 
 using SIPManager.Util;
-using SIPManager.Util.WPFWindow;
 
 namespace SIPManager.SUBWINDOW
 {

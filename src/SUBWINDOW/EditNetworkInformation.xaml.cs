@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 
 using SIPManager.Util;
-using SIPManager.Util.WPFWindow;
 
 
 namespace SIPManager.SUBWINDOW

@@ -1,6 +1,5 @@
 using System.Windows;
 
-using SIPManager.WINDOW;
 using SIPManager.EDIT;
 
 namespace SIPManager.SUBWINDOW

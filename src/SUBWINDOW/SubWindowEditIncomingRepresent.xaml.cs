@@ -4,10 +4,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using SIPManager.MySetting;
 using SIPManager.Util;
 using SIPManager.EDIT;
-using SIPManager.TOOLBOX;
 using System.Windows.Interop;
 
 namespace SIPManager.SUBWINDOW
