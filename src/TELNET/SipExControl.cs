@@ -397,7 +397,7 @@ namespace TELNET {
                     this.TerminalVer.boot = bootStr[2];
                     string[] aplStr = verArray[2].Split(' ');
                     this.TerminalVer.apl = aplStr[3];
-                    string[] romStr = verArray[2].Split(' ');
+                    string[] romStr = verArray[3].Split(' ');
                     this.TerminalVer.rom = romStr[3];
                 });
             }
@@ -537,7 +537,7 @@ namespace TELNET {
             ver.boot = booststr[2];//BOOT:    1.19 (Jul 28 2014 - 16:29:03) 
             string[] aplstr = restr[2].Split(' ');
             ver.apl = aplstr[3];//APL  :    2.10 (May 15 2015 - 16:18:58)
-            string[] romstr = restr[2].Split(' ');
+            string[] romstr = restr[3].Split(' ');
             ver.rom = romstr[3];//ROM  :    2.10 (May 15 2015 - 16:18:58)
             strmsg = "q";
             this.sock.Write(Encoding.ASCII.GetBytes(strmsg));
