@@ -54,6 +54,8 @@ namespace SIPManager
 
         public SubWindowBase()
         {
+            // 表示完了後に画面の表示処理を行う
+            ContentRendered += Window_ContentRendered;
         }
 
         /// <summary>
