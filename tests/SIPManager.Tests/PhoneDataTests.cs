@@ -106,6 +106,32 @@ namespace SIPManager.Tests
         }
 
         [Fact]
+        public void GridEditMarksPhoneUntilSaved()
+        {
+            LoadTwoPhones();
+            PhoneManager.Instance.SetChandedValueOfTerminal("00:00:00:00:00:00", true);
+            Assert.False(PhoneManager.Instance.HasChandedValue());
+
+            PhoneManager.Instance.SetChandedValueOfTerminal(MacB, true);
+            Assert.True(PhoneManager.Instance.HasChandedValue());
+            PhoneManager.Instance.SetAllChandedValue(false);
+            Assert.False(PhoneManager.Instance.HasChandedValue());
+        }
+
+        [Fact]
+        public void ServerExtensionEditReachesPhoneList()
+        {
+            LoadTwoPhones();
+            Phone phone = PhoneManager.Instance.GetPhones()[MacA];
+            phone.PhoneServer.extension = "301";
+
+            PhoneManager.Instance.UpdateExtention(MacA);
+            Assert.Equal("301", phone.PhoneTerminal.extension);
+            Assert.Equal("301", phone.PhoneNetwork.extension);
+            Assert.Equal("202", PhoneManager.Instance.GetPhones()[MacB].PhoneTerminal.extension);
+        }
+
+        [Fact]
         public void StatusMessageNamesCommandAndResult()
         {
             Assert.Equal("設定送信:成功", new CommandResult { Command = Command.SEND_SYSTEM_DATA, Result = Result.SUCCESS }.GetStatusMessage());
