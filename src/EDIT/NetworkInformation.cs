@@ -612,10 +612,10 @@ namespace SIPManager.EDIT
         public bool IsUpdate(NetworkInformation org)
         {
             // The single '|' evaluates every comparison, so all of them run even after one finds a
-            // difference. The combined result is true if any IsDifference call reports true.
+            // difference. The combined result is non-zero if any IsDifference call reports 1.
             // Identity fields (data_index, item_no, mac_adr, extension) are not compared, so two
             // phones with equal settings but different identities count as unchanged. For example,
-            // if only dns_2 differs, the whole expression is true and the method returns true.
+            // if only dns_2 differs, the whole expression is 1 and the method returns true.
             if ((IsDifference(this.dhcp, org.dhcp) |
                 IsDifference(this.ipadr, org.ipadr) |                
                 IsDifference(this.subnetmask, org.subnetmask) |

@@ -398,8 +398,8 @@ namespace SIPManager.EDIT
         /// <returns>Compare result</returns>
         public bool IsUpdate(SipInformation org)
         {
-            // The single '|' evaluates all sixteen comparisons, and the result is true if any one
-            // differs. The MAC address, extension, data_index and item_no are not compared.
+            // The single '|' evaluates all sixteen comparisons, and the result is non-zero if any
+            // one differs. The MAC address, extension, data_index and item_no are not compared.
             if ((IsDifference(this.registrartime, org.registrartime) |
                 IsDifference(this.invite_timeout, org.invite_timeout) |
                 IsDifference(this.sipfirst, org.sipfirst) |

@@ -304,7 +304,7 @@ namespace SIPManager.EDIT
         /// <returns>Compare result</returns>
         public bool IsUpdate(ServerInformation org)
         {
-            // The single '|' runs every comparison, and the result is true if any one differs.
+            // The single '|' runs every comparison, and the result is non-zero if any one differs.
             // Identity fields are left out, so pasting onto a phone with another MAC address or
             // extension does not count as a difference by itself.
             if ((IsDifference(this.registrarserver, org.registrarserver) |
