@@ -1187,6 +1187,7 @@ namespace SIPManager
             {
                 if (updateServerInformation(info.ServerInfo))
                 {
+                    PhoneManager.Instance.UpdateExtention(CurrentEditKey);
                     NotifyChangedValue();
                 }
             }

@@ -381,6 +381,8 @@ namespace SIPManager
             {
                 mac_adr = info.mac_adr,
                 extension = info.extension,
+                incoming = info.incoming,
+                dhcp = info.dhcp,
                 ip_adr = info.ipadr,
                 status = info.status,
                 firm_ver = info.firm_ver,

@@ -23,9 +23,12 @@ namespace SIPManager.MainWindowContents
 
             foreach (EDIT.VoiceInformation value in lvVoiceInfo.Items)
             {
-                //ビジュアルツリー上のListViewItemオブジェクトを得る
-                var lvItem = (lvVoiceInfo.ItemContainerGenerator.ContainerFromItem(value) as ListViewItem);
-                lvItem.IsSelected = false;
+                //ビジュアルツリー上のDataGridRowオブジェクトを得る
+                var lvItem = (lvVoiceInfo.ItemContainerGenerator.ContainerFromItem(value) as DataGridRow);
+                if (lvItem != null)
+                {
+                    lvItem.IsSelected = false;
+                }
             }
             chebox.IsChecked = select;
         }

@@ -32,6 +32,8 @@ namespace SIPManager.Tests
             Assert.Equal(2, PhoneManager.Instance.GetPhones().Count);
             Assert.Equal("192.0.2.1", phone.PhoneTerminal.ip_adr);
             Assert.Equal("2.10", phone.PhoneTerminal.firm_ver);
+            Assert.Equal("0312340001", phone.PhoneTerminal.incoming);
+            Assert.Equal("0", phone.PhoneTerminal.dhcp);
             Assert.Equal("1", phone.PhoneUserMode.dtdisp);
             Assert.Equal("192.0.2.53", phone.PhoneNetwork.dns_1);
             Assert.Equal("201", phone.PhoneServer.extension);

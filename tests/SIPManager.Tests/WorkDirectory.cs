@@ -68,7 +68,7 @@ namespace SIPManager.Tests
                 ["dtdisp"] = "1", ["dhcp"] = "0", ["dns_1"] = "192.0.2.53", ["registrarserver"] = "1",
                 ["registrartime"] = "3600", ["area_code"] = "03", ["enable_channel"] = "2",
                 ["hold_type"] = "1", ["onekey1"] = "21", ["multi711"] = "4", ["asp_ipadr"] = "192.0.2.80",
-                ["ftp_pwd"] = "secret", ["tel_dir1"] = "0312345678",
+                ["ftp_pwd"] = "secret", ["tel_dir1"] = "0312345678", ["incoming"] = "0312340001",
             };
         }
     }
