@@ -197,7 +197,7 @@ namespace SIPManager.TFTPsv
                 return;
             }
 
-            Directory.CreateDirectory(PhoneManager.GetGroupDataPath(groupName));
+            Util.DirectoryUtil.CreateDirectory(PhoneManager.GetGroupDataPath(groupName));
             SearchTermialResultData search = new SearchTermialResultData { GroupName = groupName, SearchResultData = results.ToArray() };
             search.WriteDataToSystemFile(false);
             search.DeleteSystemFileOfGroup();
@@ -224,7 +224,7 @@ namespace SIPManager.TFTPsv
         {
             string password = PhoneManager.Instance.GetFtpPasswordFromGroup(groupName);
             string dataPath = PhoneManager.GetGroupDataPath(groupName);
-            Directory.CreateDirectory(dataPath);
+            Util.DirectoryUtil.CreateDirectory(dataPath);
             List<SearchResultData> results = new List<SearchResultData>();
 
             foreach (ComStructure.DataKey key in keys)
@@ -258,7 +258,7 @@ namespace SIPManager.TFTPsv
         internal static void ReadAddressBookData(string groupName, List<ComStructure.DataKey> keys, CancellationTokenSource cts, Action progress)
         {
             string password = PhoneManager.Instance.GetFtpPasswordFromGroup(groupName);
-            Directory.CreateDirectory(PhoneManager.GetGroupAddressPath(groupName));
+            Util.DirectoryUtil.CreateDirectory(PhoneManager.GetGroupAddressPath(groupName));
             SearchTermialResultData address = new SearchTermialResultData { GroupName = groupName };
             ForEachPhone(keys, Command.READ_ADDRESS_BOOK, cts, progress, key =>
             {
