@@ -41,7 +41,7 @@ namespace ARP
 
         public int SendEcho(string ipAddr)
         {
-            System.Net.NetworkInformation.Ping ping = new System.Net.NetworkInformation.Ping();
+            using System.Net.NetworkInformation.Ping ping = new System.Net.NetworkInformation.Ping();
             System.Net.NetworkInformation.PingOptions options = new System.Net.NetworkInformation.PingOptions();
             
             System.Net.NetworkInformation.PingReply pingReply;
@@ -120,8 +120,8 @@ namespace ARP
 
                     TablePtr = IntPtr.Add(TablePtr, Marshal.SizeOf(typeof(MIB_IPNETROW)));
                 }
-                Marshal.FreeHGlobal(pArpTable);
             }
+            Marshal.FreeHGlobal(pArpTable);
         }
 
         public void ArpTableGet(List<ArpTable> arp)
@@ -145,8 +145,8 @@ namespace ARP
                     list.Add((MIB_IPNETROW)Marshal.PtrToStructure(TablePtr, typeof(MIB_IPNETROW)));
                     TablePtr = System.IntPtr.Add(TablePtr, System.Runtime.InteropServices.Marshal.SizeOf(typeof(MIB_IPNETROW)));
                 }
-                Marshal.FreeHGlobal(pArpTable);
             }
+            Marshal.FreeHGlobal(pArpTable);
 
 
             // Rows are emitted interface by interface, with groups in order of first appearance.
@@ -229,8 +229,8 @@ namespace ARP
                     list.Add((MIB_IPNETROW)Marshal.PtrToStructure(TablePtr, typeof(MIB_IPNETROW)));
                     TablePtr = System.IntPtr.Add(TablePtr, System.Runtime.InteropServices.Marshal.SizeOf(typeof(MIB_IPNETROW)));
                 }
-                Marshal.FreeHGlobal(pArpTable);
             }
+            Marshal.FreeHGlobal(pArpTable);
 
             foreach (var group in list.GroupBy(x => x.Index))
             {

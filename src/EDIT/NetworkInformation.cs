@@ -507,9 +507,9 @@ namespace SIPManager.EDIT
             {
                 try
                 {
-                    // The source must be a NetworkInformation. Another type gives null here rather
-                    // than a cast exception.
-                    NetworkInformation copy_src = obj as NetworkInformation;
+                    // The source must be a NetworkInformation. Another type throws the cast
+                    // exception caught below.
+                    NetworkInformation copy_src = (NetworkInformation)obj;
                     // In copy and paste, the target keeps its own identity: MAC address, extension
                     // and IP address. Only the shared settings are carried over. A full update,
                     // when the flag is false, also copies the identity. This lets one phone's

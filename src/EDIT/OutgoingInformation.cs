@@ -2387,9 +2387,9 @@ namespace SIPManager.EDIT
                 try
                 {
 
-                    // With "as", an argument of another type yields null instead of throwing a
-                    // cast error. The member reads that follow then fail on null.
-                    OutgoingInformation data = obj as OutgoingInformation;
+                    // An argument of another type throws the cast error caught below, before any
+                    // member is read.
+                    OutgoingInformation data = (OutgoingInformation)obj;
 
                     // A normal update also takes the source's identity (mac_adr and extension).
                     // Copy-and-paste keeps this phone's identity and takes only the settings.

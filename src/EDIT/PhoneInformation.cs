@@ -605,9 +605,9 @@ namespace SIPManager.EDIT
             {
                 try
                 {
-                    // The `as` cast yields null rather than throwing when obj is another record
+                    // The cast throws, and the catch below takes it, when obj is another record
                     // type.
-                    HoldInformation holdInformation = obj as HoldInformation;
+                    HoldInformation holdInformation = (HoldInformation)obj;
 
                     if (isCopyAndPaste == false)
                     {
@@ -1075,7 +1075,7 @@ namespace SIPManager.EDIT
             {
                 try
                 {
-                    VoiceInformation voiceInformation = obj as VoiceInformation;
+                    VoiceInformation voiceInformation = (VoiceInformation)obj;
 
                     if (isCopyAndPaste == false)
                     {
@@ -1346,7 +1346,7 @@ namespace SIPManager.EDIT
             {
                 try
                 {
-                    InfoDispServerInformation infoDispServerInformation = obj as InfoDispServerInformation;
+                    InfoDispServerInformation infoDispServerInformation = (InfoDispServerInformation)obj;
 
                     if (isCopyAndPaste == false)
                     {
@@ -1637,7 +1637,7 @@ namespace SIPManager.EDIT
             {
                 try
                 {
-                    MaintenanceInformation maintenanceInformation = obj as MaintenanceInformation;
+                    MaintenanceInformation maintenanceInformation = (MaintenanceInformation)obj;
 
                     if (isCopyAndPaste == false)
                     {

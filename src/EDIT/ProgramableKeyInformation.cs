@@ -553,7 +553,7 @@ namespace SIPManager.EDIT
             {
                 try
                 {
-                    var ori = obj as ProgramableKeyInformation;
+                    var ori = (ProgramableKeyInformation)obj;
 
                     if (isCopyAndPaste == false)
                     {

@@ -320,9 +320,9 @@ namespace SIPManager.EDIT
             {
                 try
                 {
-                    // The source must be a SipInformation. Another type gives null here rather
-                    // than a cast exception.
-                    SipInformation copy_src = obj as SipInformation;
+                    // The source must be a SipInformation. Another type throws the cast
+                    // exception caught below.
+                    SipInformation copy_src = (SipInformation)obj;
                     // In copy and paste, only the MAC address and extension are kept from the
                     // target. All SIP timers and ports come from the source.
                     if(!isCopyAndPaste)

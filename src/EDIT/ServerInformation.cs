@@ -237,9 +237,9 @@ namespace SIPManager.EDIT
             {
                 try
                 {
-                    // The source must be a ServerInformation. Another type gives null here rather
-                    // than a cast exception.
-                    ServerInformation copy_src = obj as ServerInformation;
+                    // The source must be a ServerInformation. Another type throws the cast
+                    // exception caught below.
+                    ServerInformation copy_src = (ServerInformation)obj;
                     // In copy and paste, the target keeps its own MAC address and extension.
                     // Everything else, including the SIP ID and password, is taken from the
                     // source.

@@ -156,9 +156,9 @@ namespace SIPManager.EDIT
             {
                 try
                 {
-                    // The source must be a TerminalInformation. Another type gives null here
-                    // rather than a cast exception.
-                    TerminalInformation copy_src = obj as TerminalInformation;
+                    // The source must be a TerminalInformation. Another type throws the cast
+                    // exception caught below.
+                    TerminalInformation copy_src = (TerminalInformation)obj;
                     // In copy and paste, the target keeps its MAC address, IP address, firmware
                     // version and extension. Only status and the credentials are pasted.
                     if (!isCopyAndPaste)

@@ -1548,8 +1548,8 @@ namespace SIPManager.EDIT
 			{
 				try
 				{
-					// as yields null rather than throwing when obj is not a UserModeInformation.
-					UserModeInformation t = obj as UserModeInformation;
+					// The cast throws, and the catch below takes it, when obj is not a UserModeInformation.
+					UserModeInformation t = (UserModeInformation)obj;
 
 					// On copy-and-paste this entry keeps its own mac_adr and extension, so pasting
 					// another user's settings does not take over that user's identity. A plain

@@ -77,8 +77,8 @@ namespace SIPManager.FILE
                     FileData.Append("</PhoneInformation>");
                 }
                 // A bare '&' would stop the XML parser, so it is escaped first. The writer removes
-                // the escape again.
-                FileData.Replace("&", "&amp;");
+                // the escape again, but keeps the serializer's "&lt;" and "&gt;", which stay as they are.
+                FileData.Replace("&", "&amp;").Replace("&amp;lt;", "&lt;").Replace("&amp;gt;", "&gt;");
 
                 // 文字列を使用してStringReaderを作成
                 StringReader reader = new StringReader(FileData.ToString());

@@ -101,7 +101,7 @@ namespace TELNET {
                 }
                 return this.TerminalVer;
             }
-            catch(OperationCanceledException)
+            catch(AggregateException e) when (e.InnerException is OperationCanceledException)
             {
                 return null;
             }
@@ -381,10 +381,11 @@ namespace TELNET {
 
                     // 使われるかはわからないけど。。。
                     // 変な読み込み順になった際にshow verを送信しF下た直後の\r\n\r\n show ver\r\n が返ってこないようにするためのもの
+                    // 分割して届いた応答はpromptまでつなげる
                     while (retStr.IndexOf(">") < 0)
                     {
                         this.sock.Read(out buffer);
-                        retStr = Encoding.GetEncoding("SHIFT_JIS").GetString(buffer);
+                        retStr += Encoding.GetEncoding("SHIFT_JIS").GetString(buffer);
                     }
                     Console.WriteLine("Recv show ver: " + retStr);
 
@@ -531,6 +532,11 @@ namespace TELNET {
 
             this.sock.Read(out send);
             str = Encoding.GetEncoding("SHIFT_JIS").GetString(send);
+            while (str.IndexOf(">") < 0)
+            {
+                this.sock.Read(out send);
+                str += Encoding.GetEncoding("SHIFT_JIS").GetString(send);
+            }
 
             string[] restr = str.ToString().Replace("\r", "").Split('\n');
             string[] booststr = restr[1].Split(' ');

@@ -85,7 +85,7 @@ namespace PhoneStandIn
         }
 
         /// <summary>
-        /// One reply for each message the client sends: option bytes, CR, password, show ver, quit.
+        /// One reply for each message the client sends (show ver gets two): option bytes, CR, password, show ver, quit.
         /// </summary>
         private void Converse(Socket client)
         {
@@ -115,7 +115,10 @@ namespace PhoneStandIn
                         }
                         else if (text == "show ver")
                         {
-                            reply = "show ver\r\nBOOT : " + Boot + "\r\nAPL  : " + Apl + "\r\nROM  : " + Rom + "\r\n-SIPM->";
+                            // the echo comes first, the version lines a moment later
+                            client.Send(Encoding.ASCII.GetBytes("show ver\r\n"));
+                            Thread.Sleep(100);
+                            reply = "BOOT : " + Boot + "\r\nAPL  : " + Apl + "\r\nROM  : " + Rom + "\r\n-SIPM->";
                         }
                         else if (text == "quit")
                         {

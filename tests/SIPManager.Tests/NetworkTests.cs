@@ -92,6 +92,8 @@ namespace SIPManager.Tests
             await using (StartPhone())
             {
                 FtpRequestAsync.SearchPhones(Group, found, cts, () => cts.Cancel());
+                // a cancelled version query gives up quietly
+                Assert.Equal(-1, new TELNET.TelnetClient().GetFirmVer("127.0.0.1", "pw", cts));
             }
 
             Assert.Equal(before, File.ReadAllText(GroupFile(0)));

@@ -82,6 +82,8 @@ namespace SIPManager.Tests
             Assert.Equal("202", target.PhoneServer.extension);
             Assert.Equal("192.0.2.2", target.PhoneNetwork.ipadr);
             Assert.Equal("192.0.2.2", target.PhoneTerminal.ip_adr);
+            target.PhoneNetwork.Update(phones[MacA].PhoneServer);
+            Assert.Equal("192.0.2.2", target.PhoneNetwork.ipadr);
             Assert.False(PhoneManager.Instance.InvokeCopyAndPaste(new ComStructure.DataKey { mac_adr = "none" }, paste));
         }
 
@@ -90,7 +92,7 @@ namespace SIPManager.Tests
         {
             LoadTwoPhones();
             Phone phone = PhoneManager.Instance.GetPhones()[MacA];
-            phone.PhoneOutgoing.area_code = "06&7";
+            phone.PhoneOutgoing.area_code = "<06&7>";
 
             var file = new PhoneInfoFile(string.Empty, string.Empty);
             file.WritePhoneInformation(PhoneManager.Instance.GeneratePhoneInfoClass(phone), "saved.txt");
@@ -103,7 +105,7 @@ namespace SIPManager.Tests
             Assert.Equal(MacA, read.mac_adr);
             Assert.Equal("201", read.extension);
             Assert.Equal("192.0.2.1", read.ipadr);
-            Assert.Equal("06&7", read.area_code);
+            Assert.Equal("<06&7>", read.area_code);
             Assert.Equal("3600", read.registrartime);
         }
 
