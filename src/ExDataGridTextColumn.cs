@@ -154,6 +154,8 @@ namespace SIPManager
                         InputValueUtil.CheckValue(Type, textBox.Text,
                         () =>
                         {
+                            // 確定した値を退避し、続くフォーカス抜けで再度チェックしない
+                            OldValue = textBox.Text;
                             if (LostFocusCommand != null)
                             {
                                 // テキスト変更後のアクション

@@ -1570,7 +1570,7 @@ namespace SIPManager
                         "確認", 
                         MessageBoxButton.YesNo, 
                         MessageBoxImage.Exclamation, 
-                        MessageBoxResult.OK) == MessageBoxResult.Yes) {
+                        MessageBoxResult.No) == MessageBoxResult.Yes) {
 
                         // 編集処理へ遷移
                         editSettingData(tab_index, select_list);
@@ -2170,6 +2170,12 @@ namespace SIPManager
                 {
                     header.Column.Width = Double.NaN;
                 }
+            }
+            // The tab grids are DataGrids, whose headers are DataGridColumnHeader.
+            var gridHeader = thumb.TemplatedParent as DataGridColumnHeader;
+            if (gridHeader != null && gridHeader.Column != null && (gridHeader.Column.ActualWidth < 10 || gridHeader.Column.ActualWidth > 500))
+            {
+                gridHeader.Column.Width = DataGridLength.Auto;
             }
         }
     }

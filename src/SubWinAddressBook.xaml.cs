@@ -74,7 +74,7 @@ namespace SIPManager
                 AddressBookList value;
                 value = new AddressBookList("", "");
                 value.value = index.ToString();
-                value.Name = System.IO.Path.GetFileName(item);
+                value.Name = System.IO.Path.GetRelativePath(PhoneManager.GetGroupAddressPath(this.group_name), item);
                 combobox_list.Add(value);
                 index++;
             }
@@ -99,8 +99,8 @@ namespace SIPManager
 
             ProgressBarWindow progressBarWindow = new ProgressBarWindow();
             progressBarWindow.WindowStartupLocation = WindowStartupLocation.CenterScreen;
-            // The file name is appended straight onto the group address path, so that path has to
-            // end with a separator.
+            // The file's path under the address folder is appended straight onto the group address
+            // path, so that path has to end with a separator.
             string text = PhoneManager.GetGroupAddressPath(this.group_name) + this.ComboBox_AdrsBook.Text;
             // The progress window is not shown here. It is only handed to FtpRequestAsync.
             FtpRequestAsync pbaw = new FtpRequestAsync(progressBarWindow);

@@ -160,7 +160,7 @@ namespace SIPManager
                     null,
                     MessageBoxButton.YesNo,
                     MessageBoxImage.Exclamation,
-                    MessageBoxResult.OK);
+                    MessageBoxResult.No);
             }
 
             if (msgResult == MessageBoxResult.Yes)

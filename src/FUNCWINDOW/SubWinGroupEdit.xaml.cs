@@ -130,10 +130,11 @@ namespace SIPManager.FUNCWINDOW
         {
             string new_group = txtBoxGroupName.Text;
             // The invalid file name characters include the path separators, so a group name always
-            // maps to a single folder level.
+            // maps to a single folder level. A name of dots alone would be the groups folder itself
+            // or its parent.
             var invalops = System.IO.Path.GetInvalidFileNameChars();
 
-            if (new_group.IndexOfAny(invalops) >= 0)
+            if (new_group.IndexOfAny(invalops) >= 0 || new_group.Trim('.').Length == 0)
             {
                 MessageOutput.Error("グループ名が不正または、すでに使用されています。", "エラー");
                 return;
@@ -150,8 +151,8 @@ namespace SIPManager.FUNCWINDOW
             {
                 foreach (Group data in _groupData.GetGroupList())
                 {
-                    // This is an exact string comparison against the existing names.
-                    if (data.Name == new_group)
+                    // Folder names ignore letter case, so the names are compared without it.
+                    if (string.Equals(data.Name, new_group, StringComparison.OrdinalIgnoreCase))
                     {
                         MessageOutput.Error("グループ名が不正または、すでに使用されています。", "エラー");
                         return;

@@ -641,9 +641,7 @@ namespace SIPManager.Util
                 }
             }
 
-            // The ceiling is a fixed 63; the max_size argument is never read, so callers that pass
-            // 31, 32, 62 or 15 still accept up to 63 characters.
-            if (len <= 63)  // 全システムで63文字
+            if (len <= max_size)  // 項目ごとの最大文字数
             {
                 foreach (var s in text)
                 {
@@ -861,13 +859,10 @@ namespace SIPManager.Util
                         return false;
                     }
                     //分は 00、30、45
-                    if (int.TryParse(array[1], out val))
+                    if (!int.TryParse(array[1], out val) || (val != 0 && val != 30 && val != 45))
                     {
-                        if (val != 0 && val != 30 && val != 45)
-                        {
-                            msg = MSG_INVALID_VALUE;
-                            return false;
-                        }
+                        msg = MSG_INVALID_VALUE;
+                        return false;
                     }
                 }
             }

@@ -35,6 +35,7 @@ namespace SIPManager.Tests
             Assert.True(InputValueUtil.Check_AlphanumericSymbol("system_mgr", ref msg, 15, PasswordSymbols, false));
             Assert.False(InputValueUtil.Check_AlphanumericSymbol("パス", ref msg, 15, PasswordSymbols, false));
             Assert.False(InputValueUtil.Check_AlphanumericSymbol("", ref msg, 15, PasswordSymbols, false));
+            Assert.False(InputValueUtil.Check_AlphanumericSymbol(new string('a', 16), ref msg, 15, PasswordSymbols, false));
         }
 
         [Fact]
