@@ -304,7 +304,7 @@ namespace SIPManager
             {
                 // Only the X or Alt+F4 path gets here. The discard question comes first, and the
                 // exit question follows only if the user accepts losing edits.
-                if (PhoneManager.Instance.HasChandedValue())
+                if (PhoneManager.Instance.HasChangedValue())
                 {
                     if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
                         "確認",
@@ -351,7 +351,7 @@ namespace SIPManager
         /// </summary>
         private void MenuFinish_Click(object sender, RoutedEventArgs e)
         {
-            if (PhoneManager.Instance.HasChandedValue())
+            if (PhoneManager.Instance.HasChangedValue())
             {
                 if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
                     "確認",
@@ -380,7 +380,7 @@ namespace SIPManager
         /// </summary>
         private void MenuSave_Click(object sender, RoutedEventArgs e)
         {
-            if (PhoneManager.Instance.HasChandedValue())
+            if (PhoneManager.Instance.HasChangedValue())
             {
                 if (MessageOutput.Confirm("編集中の設定データを保存してもよろしいですか？",
                     "保存",
@@ -397,7 +397,7 @@ namespace SIPManager
                 PhoneManager.Instance.SavePhoneInfoToSystemFile(CurrentGroupName, win, () =>
                 {
                     win.Close();
-                    PhoneManager.Instance.SetAllChandedValue(false);
+                    PhoneManager.Instance.SetAllChangedValue(false);
                 });
             }
         }
@@ -469,7 +469,7 @@ namespace SIPManager
 
                 // Combo box drop-down events in this tab's cells are also wired to the change
                 // handler.
-                PhoneManager.Instance.RegisterDataGridComboBoxDropDownEvent(phone.PhoneUserMode, OnChangedValueEvent);
+                PhoneManager.Instance.RegisterDataGridCommitCellEditEvent(phone.PhoneUserMode, OnChangedValueEvent);
                 PhoneManager.Instance.RegisterChangedValueEvent(phone.PhoneUserMode, OnChangedValueEvent);
             }
 
@@ -487,7 +487,7 @@ namespace SIPManager
                 PhoneManager.Instance.NetworkInfoData.Add(phone.PhoneNetwork);
                 index++;
 
-                PhoneManager.Instance.RegisterDataGridComboBoxDropDownEvent(phone.PhoneNetwork, OnChangedValueEvent);
+                PhoneManager.Instance.RegisterDataGridCommitCellEditEvent(phone.PhoneNetwork, OnChangedValueEvent);
                 PhoneManager.Instance.RegisterChangedValueEvent(phone.PhoneNetwork, OnChangedValueEvent);
             }
 
@@ -505,7 +505,7 @@ namespace SIPManager
                 PhoneManager.Instance.ServerInfoData.Add(phone.PhoneServer);
                 index++;
 
-                PhoneManager.Instance.RegisterDataGridComboBoxDropDownEvent(phone.PhoneServer, OnChangedValueEvent);
+                PhoneManager.Instance.RegisterDataGridCommitCellEditEvent(phone.PhoneServer, OnChangedValueEvent);
                 PhoneManager.Instance.RegisterChangedValueEvent(phone.PhoneServer, OnChangedValueEvent);
             }
 
@@ -523,7 +523,7 @@ namespace SIPManager
                 PhoneManager.Instance.SipInfoData.Add(phone.PhoneSip);
                 index++;
 
-                PhoneManager.Instance.RegisterDataGridComboBoxDropDownEvent(phone.PhoneSip, OnChangedValueEvent);
+                PhoneManager.Instance.RegisterDataGridCommitCellEditEvent(phone.PhoneSip, OnChangedValueEvent);
                 PhoneManager.Instance.RegisterChangedValueEvent(phone.PhoneSip, OnChangedValueEvent);
             }
 
@@ -541,7 +541,7 @@ namespace SIPManager
                 PhoneManager.Instance.OutgoingInfoData.Add(phone.PhoneOutgoing);
                 index++;
 
-                PhoneManager.Instance.RegisterDataGridComboBoxDropDownEvent(phone.PhoneOutgoing, OnChangedValueEvent);
+                PhoneManager.Instance.RegisterDataGridCommitCellEditEvent(phone.PhoneOutgoing, OnChangedValueEvent);
                 PhoneManager.Instance.RegisterChangedValueEvent(phone.PhoneOutgoing, OnChangedValueEvent);
             }
 
@@ -559,7 +559,7 @@ namespace SIPManager
                 PhoneManager.Instance.IncomingInfoData.Add(phone.PhoneIncoming);
                 index++;
 
-                PhoneManager.Instance.RegisterDataGridComboBoxDropDownEvent(phone.PhoneIncoming, OnChangedValueEvent);
+                PhoneManager.Instance.RegisterDataGridCommitCellEditEvent(phone.PhoneIncoming, OnChangedValueEvent);
                 PhoneManager.Instance.RegisterChangedValueEvent(phone.PhoneIncoming, OnChangedValueEvent);
             }
 
@@ -577,7 +577,7 @@ namespace SIPManager
                 PhoneManager.Instance.HoldInfoData.Add(phone.PhoneHold);
                 index++;
 
-                PhoneManager.Instance.RegisterDataGridComboBoxDropDownEvent(phone.PhoneHold, OnChangedValueEvent);
+                PhoneManager.Instance.RegisterDataGridCommitCellEditEvent(phone.PhoneHold, OnChangedValueEvent);
                 PhoneManager.Instance.RegisterChangedValueEvent(phone.PhoneHold, OnChangedValueEvent);
             }
 
@@ -595,7 +595,7 @@ namespace SIPManager
                 PhoneManager.Instance.ProgramableKeyInfoData.Add(phone.PhoneProgramableKey);
                 index++;
 
-                PhoneManager.Instance.RegisterDataGridComboBoxDropDownEvent(phone.PhoneProgramableKey, OnChangedValueEvent);
+                PhoneManager.Instance.RegisterDataGridCommitCellEditEvent(phone.PhoneProgramableKey, OnChangedValueEvent);
                 PhoneManager.Instance.RegisterChangedValueEvent(phone.PhoneProgramableKey, OnChangedValueEvent);
             }
 
@@ -613,7 +613,7 @@ namespace SIPManager
                 PhoneManager.Instance.VoiceInfoData.Add(phone.PhoneVoice);
                 index++;
 
-                PhoneManager.Instance.RegisterDataGridComboBoxDropDownEvent(phone.PhoneVoice, OnChangedValueEvent);
+                PhoneManager.Instance.RegisterDataGridCommitCellEditEvent(phone.PhoneVoice, OnChangedValueEvent);
                 PhoneManager.Instance.RegisterChangedValueEvent(phone.PhoneVoice, OnChangedValueEvent);
             }
 
@@ -631,7 +631,7 @@ namespace SIPManager
                 PhoneManager.Instance.InfoDispServerInfoData.Add(phone.PhoneInfoDispServer);
                 index++;
 
-                PhoneManager.Instance.RegisterDataGridComboBoxDropDownEvent(phone.PhoneInfoDispServer, OnChangedValueEvent);
+                PhoneManager.Instance.RegisterDataGridCommitCellEditEvent(phone.PhoneInfoDispServer, OnChangedValueEvent);
                 PhoneManager.Instance.RegisterChangedValueEvent(phone.PhoneInfoDispServer, OnChangedValueEvent);
             }
 
@@ -649,7 +649,7 @@ namespace SIPManager
                 PhoneManager.Instance.MaintenanceInfoData.Add(phone.PhoneMaintenance);
                 index++;
 
-                PhoneManager.Instance.RegisterDataGridComboBoxDropDownEvent(phone.PhoneMaintenance, OnChangedValueEvent);
+                PhoneManager.Instance.RegisterDataGridCommitCellEditEvent(phone.PhoneMaintenance, OnChangedValueEvent);
                 PhoneManager.Instance.RegisterChangedValueEvent(phone.PhoneMaintenance, OnChangedValueEvent);
             }
 
@@ -1187,7 +1187,7 @@ namespace SIPManager
             {
                 if (updateServerInformation(info.ServerInfo))
                 {
-                    PhoneManager.Instance.UpdateExtention(CurrentEditKey);
+                    PhoneManager.Instance.UpdateExtension(CurrentEditKey);
                     NotifyChangedValue();
                 }
             }
@@ -1337,7 +1337,7 @@ namespace SIPManager
 
             try
             {
-                ret = PhoneManager.Instance.UpdatHoldInfo(CurrentEditKey, info);
+                ret = PhoneManager.Instance.UpdateHoldInfo(CurrentEditKey, info);
             }
             catch (Exception ex)
             {
@@ -1371,7 +1371,7 @@ namespace SIPManager
 
             try
             {
-                ret = PhoneManager.Instance.UpdatProgramableKeyInfo(CurrentEditKey, info);
+                ret = PhoneManager.Instance.UpdateProgramableKeyInfo(CurrentEditKey, info);
             }
             catch (Exception ex)
             {
@@ -1407,7 +1407,7 @@ namespace SIPManager
 
             try
             {
-                ret = PhoneManager.Instance.UpdatVoiceInfo(CurrentEditKey, info);
+                ret = PhoneManager.Instance.UpdateVoiceInfo(CurrentEditKey, info);
             }
             catch (Exception ex)
             {
@@ -1523,7 +1523,7 @@ namespace SIPManager
 
             // A search replaces the loaded phones, so unsaved edits are lost unless the user
             // declines here.
-            if (PhoneManager.Instance.HasChandedValue())
+            if (PhoneManager.Instance.HasChangedValue())
             {
                 if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
                     "確認",
@@ -1669,7 +1669,7 @@ namespace SIPManager
             }
 
             // Applying the copy discards unsaved edits, so the user is asked before overwriting.
-            if (PhoneManager.Instance.HasChandedValue())
+            if (PhoneManager.Instance.HasChangedValue())
             {
                 if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
                     "確認",
@@ -1738,7 +1738,7 @@ namespace SIPManager
             }
 
             // 実行メッセージ
-            if (PhoneManager.Instance.HasChandedValue())
+            if (PhoneManager.Instance.HasChangedValue())
             {
                 if (MessageOutput.Confirm("反映していない設定データがあります。送信してもよろしいですか？",
                                             "確認",
@@ -1790,7 +1790,7 @@ namespace SIPManager
                 return;
             }
 
-            if (PhoneManager.Instance.HasChandedValue())
+            if (PhoneManager.Instance.HasChangedValue())
             {
                 if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
                     "確認",
@@ -1934,7 +1934,7 @@ namespace SIPManager
                 return;
             }
 
-            if (PhoneManager.Instance.HasChandedValue())
+            if (PhoneManager.Instance.HasChangedValue())
             {
                 if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
                     "確認",
@@ -1985,7 +1985,7 @@ namespace SIPManager
                return;
             }
       
-            if (PhoneManager.Instance.HasChandedValue())
+            if (PhoneManager.Instance.HasChangedValue())
             {
                 if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
                                           "確認",
@@ -2048,12 +2048,12 @@ namespace SIPManager
                     if (selectedItem != null)
                     {
                         selectedItem.IsChangedValue = true;
-                        PhoneManager.Instance.SetChandedValueOfTerminal(selectedItem.mac_adr, true);
+                        PhoneManager.Instance.SetChangedValueOfTerminal(selectedItem.mac_adr, true);
                         // A server extension change also updates the phone's extension through the
                         // manager.
                         if (is_server_extension)
                         {
-                            PhoneManager.Instance.UpdateExtention(selectedItem.mac_adr);
+                            PhoneManager.Instance.UpdateExtension(selectedItem.mac_adr);
                         }
                     }
                 }

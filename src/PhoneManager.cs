@@ -221,19 +221,18 @@ namespace SIPManager
         }
 
         /// <summary>
-        /// Despite the ComboBoxDropDown in its name, this helper subscribes to the DataGrid
-        /// commit-cell-edit event.
+        /// Same pairing rule as the other handler helpers, for the DataGrid commit-cell-edit event.
         /// </summary>
-        public void RegisterDataGridComboBoxDropDownEvent(PhoneBase phone, PhoneBase.DataGridCommitCellEditEventHandler e)
+        public void RegisterDataGridCommitCellEditEvent(PhoneBase phone, PhoneBase.DataGridCommitCellEditEventHandler e)
         {
             phone.DataGridCommitCellEditEvent += e;
         }
 
         /// <summary>
-        /// Counterpart of RegisterDataGridComboBoxDropDownEvent. It removes the commit-cell-edit
+        /// Counterpart of RegisterDataGridCommitCellEditEvent. It removes the commit-cell-edit
         /// handler.
         /// </summary>
-        public void UnRegisterDataGridComboBoxDropDownEvent(PhoneBase phone, PhoneBase.DataGridCommitCellEditEventHandler e)
+        public void UnRegisterDataGridCommitCellEditEvent(PhoneBase phone, PhoneBase.DataGridCommitCellEditEventHandler e)
         {
             phone.DataGridCommitCellEditEvent -= e;
         }
@@ -265,7 +264,7 @@ namespace SIPManager
             // The path is relative, so it resolves against the process's current directory and not
             // the executable's folder. The group name is appended unchanged. For example, "A"
             // gives ".\Group\A".
-            return @".\Group\" + groupName;
+            return GroupData.GROUP_DIRECTORY_PATH + groupName;
         }
 
         /// <summary>
@@ -1201,7 +1200,7 @@ namespace SIPManager
         /// <summary>
         /// Same update-then-flag pattern, for the hold section.
         /// </summary>
-        public bool UpdatHoldInfo(string key, HoldInformation info)
+        public bool UpdateHoldInfo(string key, HoldInformation info)
         {
             if (PhoneDict.ContainsKey(key))
             {
@@ -1219,7 +1218,7 @@ namespace SIPManager
         /// <summary>
         /// Same update-then-flag pattern, for the programmable-key section.
         /// </summary>
-        public bool UpdatProgramableKeyInfo(string key, ProgramableKeyInformation info)
+        public bool UpdateProgramableKeyInfo(string key, ProgramableKeyInformation info)
         {
             if (PhoneDict.ContainsKey(key))
             {
@@ -1237,7 +1236,7 @@ namespace SIPManager
         /// <summary>
         /// Same update-then-flag pattern, for the voice section.
         /// </summary>
-        public bool UpdatVoiceInfo(string key, VoiceInformation info)
+        public bool UpdateVoiceInfo(string key, VoiceInformation info)
         {
             if (PhoneDict.ContainsKey(key))
             {
@@ -1345,7 +1344,7 @@ namespace SIPManager
         /// データ変更したか
         /// </summary>
         /// <returns></returns>
-        public bool HasChandedValue()
+        public bool HasChangedValue()
         {
             // An empty group never reports changes.
             if (PhoneDict.Count < 1)
@@ -1424,7 +1423,7 @@ namespace SIPManager
         /// <summary>
         /// 全てのデータのチェックをいれる
         /// </summary>
-        public void SetAllChandedValue(bool value)
+        public void SetAllChangedValue(bool value)
         {
             // Applies the flag to every section of every handset. Passing false makes the next
             // Save write nothing.
@@ -1437,7 +1436,7 @@ namespace SIPManager
         /// <summary>
         /// Unknown keys are ignored without error.
         /// </summary>
-        public void SetChandedValueOfTerminal(string key, bool value)
+        public void SetChangedValueOfTerminal(string key, bool value)
         {
             if (PhoneDict.ContainsKey(key))
             {
@@ -1449,12 +1448,12 @@ namespace SIPManager
         /// 端末で使用する機能情報タブのINT番号から内線情報を更新する
         /// </summary>
         /// <param name="key"></param>
-        public void UpdateExtention(string key)
+        public void UpdateExtension(string key)
         {
             // Unknown keys are ignored. The update runs entirely inside Phone.
             if (PhoneDict.ContainsKey(key))
             {
-                PhoneDict[key].UpdateToExtentionOfServerInfo();
+                PhoneDict[key].UpdateToExtensionOfServerInfo();
             }
         }
 
@@ -1668,7 +1667,7 @@ namespace SIPManager
                 string dataIndex = phone.PhoneTerminal.data_index;
                 string path = groupPath + GetSystemFileName("system", int.Parse(dataIndex));
 
-                // Change flags are not cleared here. A later HasChandedValue still reports true
+                // Change flags are not cleared here. A later HasChangedValue still reports true
                 // unless the caller resets the flags.
                 file.WritePhoneInformation(info, path);
             }
@@ -2302,7 +2301,7 @@ namespace SIPManager
         public string GetFtpPasswordFromGroup(string groupName)
         {
             // Both the Where and the loop match on exact, case-sensitive name equality.
-            List<Group> groups = GroupData.GetGroupList().Where(g => g.Name == groupName).Select(g => g).ToList();
+            List<Group> groups = GroupData.GetGroupList().Where(g => g.Name == groupName).ToList();
 
             foreach (Group g in groups)
             {

@@ -75,21 +75,21 @@ namespace ARP
         }
         public void ArpTableDelCmd(string cmd)
         {
-            Process proc_ping = new Process();
-            proc_ping.StartInfo.FileName = Environment.GetEnvironmentVariable("ComSpec");
-            proc_ping.StartInfo.UseShellExecute = false;
-            proc_ping.StartInfo.RedirectStandardOutput = true;
-            proc_ping.StartInfo.RedirectStandardInput = false;
-            proc_ping.StartInfo.CreateNoWindow = true;
-            proc_ping.StartInfo.Arguments = "/c " + cmd;
-            proc_ping.StartInfo.Verb = "runas";
-            proc_ping.Start();
+            Process proc = new Process();
+            proc.StartInfo.FileName = Environment.GetEnvironmentVariable("ComSpec");
+            proc.StartInfo.UseShellExecute = false;
+            proc.StartInfo.RedirectStandardOutput = true;
+            proc.StartInfo.RedirectStandardInput = false;
+            proc.StartInfo.CreateNoWindow = true;
+            proc.StartInfo.Arguments = "/c " + cmd;
+            proc.StartInfo.Verb = "runas";
+            proc.Start();
             // Output is read to the end before waiting, so a full output pipe cannot block the
             // child while this thread waits.
-            string pingResult = proc_ping.StandardOutput.ReadToEnd();
-            proc_ping.WaitForExit();
-            proc_ping.Close();
-            Console.WriteLine(pingResult);
+            string cmdResult = proc.StandardOutput.ReadToEnd();
+            proc.WaitForExit();
+            proc.Close();
+            Console.WriteLine(cmdResult);
 
         }
         public void ArpTableDel()

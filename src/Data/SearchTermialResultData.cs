@@ -241,10 +241,9 @@ namespace SIPManager.Data
                 string systemInfoFileName = filePath + resultData.FileName;
 
                 SIPManager.MDB.PhoneInformation readInfo = phoneInfo.ReadPhoneInformation(systemInfoFileName);
-                string mac = resultData.MAC;
-                readInfo.mac_adr = mac;
+                readInfo.mac_adr = resultData.MAC;
                 readInfo.ipadr = resultData.IP;
-                PhoneManager.Instance.GenerateClassFromPhoneInfo(mac, readInfo, false);
+                PhoneManager.Instance.GenerateClassFromPhoneInfo(resultData.MAC, readInfo, false);
             }
         }
 
@@ -264,8 +263,7 @@ namespace SIPManager.Data
         {
             foreach (SearchResultData info in this.SearchResultData)
             {
-                CommandResult result = info.CommandResult;
-                PhoneManager.Instance.UpdateStatus(result);
+                PhoneManager.Instance.UpdateStatus(info.CommandResult);
             }
         }
     }

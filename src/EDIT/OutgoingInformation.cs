@@ -2023,7 +2023,7 @@ namespace SIPManager.EDIT
 
         #endregion
 
-        #region local filed
+        #region local field
         // 外線基礎情報
         private string area_codeValue = string.Empty;
         private string prefixValue = string.Empty;
@@ -2950,12 +2950,11 @@ namespace SIPManager.EDIT
         /// True when any setting differs from org: the seven basic trunk values plus every group
         /// checked by the DiffCheck methods. mac_adr, extension, data_index, item_no and status are
         /// not compared, so phones that differ only in identity count as unchanged. The result is
-        /// an OR of ints, not a count, despite the variable name.
+        /// an OR of ints, not a count.
         /// </summary>
         public bool IsUpdate(OutgoingInformation org)
         {
-            int debugCnt = 0;
-            debugCnt =
+            int result =
                 IsDifference(this.area_code, org.area_code) |
                 IsDifference(this.prefix, org.prefix) |
                 IsDifference(this.add_prefix, org.add_prefix) |
@@ -2970,7 +2969,7 @@ namespace SIPManager.EDIT
                 DiffCheckBlf(org);
 
             // Zero means every IsDifference returned zero, that is, no compared field differs.
-            if (debugCnt == 0)
+            if (result == 0)
                 return false;
 
             return true;

@@ -102,23 +102,23 @@ namespace SIPManager.EDIT
         /// <summary>
         /// Update value of extension from ServerInfo object value to other object
         /// </summary>
-        public void UpdateToExtentionOfServerInfo()
+        public void UpdateToExtensionOfServerInfo()
         {
             // The server table is the source of the extension, so it is read here and left
             // unchanged. Every other table receives the same string. A table that already holds
             // this string raises no notification.
-            string extention = this.PhoneServer.extension;
-            this.PhoneTerminal.extension = extention;
-            this.PhoneUserMode.extension = extention;
-            this.PhoneNetwork.extension = extention;
-            this.PhoneSip.extension = extention;
-            this.PhoneOutgoing.extension = extention;
-            this.PhoneIncoming.extension = extention;
-            this.PhoneHold.extension = extention;
-            this.PhoneProgramableKey.extension = extention;
-            this.PhoneVoice.extension = extention;
-            this.PhoneInfoDispServer.extension = extention;
-            this.PhoneMaintenance.extension = extention;
+            string extension = this.PhoneServer.extension;
+            this.PhoneTerminal.extension = extension;
+            this.PhoneUserMode.extension = extension;
+            this.PhoneNetwork.extension = extension;
+            this.PhoneSip.extension = extension;
+            this.PhoneOutgoing.extension = extension;
+            this.PhoneIncoming.extension = extension;
+            this.PhoneHold.extension = extension;
+            this.PhoneProgramableKey.extension = extension;
+            this.PhoneVoice.extension = extension;
+            this.PhoneInfoDispServer.extension = extension;
+            this.PhoneMaintenance.extension = extension;
         }
     }
 }

@@ -156,7 +156,7 @@ namespace SIPManager.FILE
                         bool find = false;
 
                         //libphonedb専用のヘッダーを書き込む
-                        fs.WriteLine("S01949502D44415441474154452D50484F4E452053595354454D39");
+                        fs.WriteLine(ComConst.DSF_HEADER);
 
                         // 文字列の変換を実施
                         foreach (string item in list)
@@ -164,12 +164,12 @@ namespace SIPManager.FILE
                             // 開始文字検索 --> 見つかったら、次の行からファイル書き出し実施
                             if (find == false)
                             {
-                                if (0 > item.IndexOf("PhoneInformation")) { continue; }
+                                if (0 > item.IndexOf(ComConst.DSF_CLASS_NAME)) { continue; }
                                 find = true;
                                 continue;
                             }
                             // 終了文字検索
-                            else if (0 <= item.IndexOf("PhoneInformation"))
+                            else if (0 <= item.IndexOf(ComConst.DSF_CLASS_NAME))
                             {
                                 find = false;
                             }

@@ -64,7 +64,7 @@ namespace SIPManager.FUNCWINDOW
             }
 
             // [yesで削除] [noで削除しない]
-            if ((PhoneManager.Instance.HasChandedValue() ? MessageOutput.Confirm("指定されたグループの全データが削除されますがよろしいですか？\n編集中のデータは破棄されます。", "グループ削除") : MessageOutput.Confirm("指定されたグループの全データが削除されますがよろしいですか？", "グループ削除")) == MessageBoxResult.No)
+            if ((PhoneManager.Instance.HasChangedValue() ? MessageOutput.Confirm("指定されたグループの全データが削除されますがよろしいですか？\n編集中のデータは破棄されます。", "グループ削除") : MessageOutput.Confirm("指定されたグループの全データが削除されますがよろしいですか？", "グループ削除")) == MessageBoxResult.No)
             {
                 return;
             }

@@ -380,7 +380,7 @@ namespace TELNET {
                     Console.WriteLine("Recv show ver: " + retStr);
 
                     // 使われるかはわからないけど。。。
-                    // 変な読み込み順になった際にshow verを送信しF下た直後の\r\n\r\n show ver\r\n が返ってこないようにするためのもの
+                    // 変な読み込み順になった際にshow verを送信した直後の\r\n\r\n show ver\r\n が返ってこないようにするためのもの
                     // 分割して届いた応答はpromptまでつなげる
                     while (retStr.IndexOf(">") < 0)
                     {
@@ -538,9 +538,9 @@ namespace TELNET {
                 str += Encoding.GetEncoding("SHIFT_JIS").GetString(send);
             }
 
-            string[] restr = str.ToString().Replace("\r", "").Split('\n');
-            string[] booststr = restr[1].Split(' ');
-            ver.boot = booststr[2];//BOOT:    1.19 (Jul 28 2014 - 16:29:03) 
+            string[] restr = str.Replace("\r", "").Split('\n');
+            string[] bootstr = restr[1].Split(' ');
+            ver.boot = bootstr[2];//BOOT:    1.19 (Jul 28 2014 - 16:29:03) 
             string[] aplstr = restr[2].Split(' ');
             ver.apl = aplstr[3];//APL  :    2.10 (May 15 2015 - 16:18:58)
             string[] romstr = restr[3].Split(' ');

@@ -45,7 +45,7 @@ namespace SIPManager.Tests
             Assert.Equal("4", phone.PhoneVoice.multi711);
             Assert.Equal("192.0.2.80", phone.PhoneInfoDispServer.asp_ipadr);
             Assert.Equal("secret", phone.PhoneMaintenance.ftp_pwd);
-            Assert.False(PhoneManager.Instance.HasChandedValue());
+            Assert.False(PhoneManager.Instance.HasChangedValue());
         }
 
         [Fact]
@@ -56,11 +56,11 @@ namespace SIPManager.Tests
             network.dns_1 = "192.0.2.54";
 
             Assert.False(PhoneManager.Instance.UpdateNetworkInfo("00:00:00:00:00:00", network));
-            Assert.False(PhoneManager.Instance.HasChandedValue());
+            Assert.False(PhoneManager.Instance.HasChangedValue());
 
             Assert.True(PhoneManager.Instance.UpdateNetworkInfo(MacA, network));
             Assert.Equal("192.0.2.54", PhoneManager.Instance.GetPhones()[MacA].PhoneNetwork.dns_1);
-            Assert.True(PhoneManager.Instance.HasChandedValue());
+            Assert.True(PhoneManager.Instance.HasChangedValue());
         }
 
         [Fact]
@@ -113,13 +113,13 @@ namespace SIPManager.Tests
         public void GridEditMarksPhoneUntilSaved()
         {
             LoadTwoPhones();
-            PhoneManager.Instance.SetChandedValueOfTerminal("00:00:00:00:00:00", true);
-            Assert.False(PhoneManager.Instance.HasChandedValue());
+            PhoneManager.Instance.SetChangedValueOfTerminal("00:00:00:00:00:00", true);
+            Assert.False(PhoneManager.Instance.HasChangedValue());
 
-            PhoneManager.Instance.SetChandedValueOfTerminal(MacB, true);
-            Assert.True(PhoneManager.Instance.HasChandedValue());
-            PhoneManager.Instance.SetAllChandedValue(false);
-            Assert.False(PhoneManager.Instance.HasChandedValue());
+            PhoneManager.Instance.SetChangedValueOfTerminal(MacB, true);
+            Assert.True(PhoneManager.Instance.HasChangedValue());
+            PhoneManager.Instance.SetAllChangedValue(false);
+            Assert.False(PhoneManager.Instance.HasChangedValue());
         }
 
         [Fact]
@@ -129,7 +129,7 @@ namespace SIPManager.Tests
             Phone phone = PhoneManager.Instance.GetPhones()[MacA];
             phone.PhoneServer.extension = "301";
 
-            PhoneManager.Instance.UpdateExtention(MacA);
+            PhoneManager.Instance.UpdateExtension(MacA);
             Assert.Equal("301", phone.PhoneTerminal.extension);
             Assert.Equal("301", phone.PhoneNetwork.extension);
             Assert.Equal("202", PhoneManager.Instance.GetPhones()[MacB].PhoneTerminal.extension);
