@@ -25,7 +25,7 @@ namespace SIPManager
     }
 
     /// <summary>
-    /// SubWinAddrBook.xaml の相互作用ロジック
+    /// SubWinAddressBook.xaml の相互作用ロジック
     /// </summary>
     public partial class WindowAddressBook : SubWindowBase
     {
@@ -86,7 +86,7 @@ namespace SIPManager
             // nothing is selected.
             if (string.IsNullOrEmpty(this.ComboBox_AdrsBook.Text))
             {
-                MessageOutput.Error("電話帳が選択されていません。　　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("電話帳が選択されていません。　　　　", MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 

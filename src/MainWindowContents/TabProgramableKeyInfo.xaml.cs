@@ -6,7 +6,7 @@ using System.Collections;
 namespace SIPManager.MainWindowContents
 {
     /// <summary>
-    /// TabProgramableKey.xaml の相互作用ロジック
+    /// TabProgramableKeyInfo.xaml の相互作用ロジック
     /// </summary>
     public partial class TabProgramableKeyInfo : UserControl
     {

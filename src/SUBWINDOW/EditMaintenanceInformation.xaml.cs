@@ -7,7 +7,7 @@ using SIPManager.Util;
 namespace SIPManager.SUBWINDOW
 {
     /// <summary>
-    /// 11_Maintenance.xaml の相互作用ロジック
+    /// EditMaintenanceInformation.xaml の相互作用ロジック
     /// </summary>
     public partial class EditMaintenanceInformation : SubWindowBase
     {

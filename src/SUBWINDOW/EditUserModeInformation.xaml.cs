@@ -5,7 +5,7 @@ using System.Windows.Controls;
 namespace SIPManager.SUBWINDOW
 {
     /// <summary>
-    /// 01_UserMode.xaml の相互作用ロジック
+    /// EditUserModeInformation.xaml の相互作用ロジック
     /// </summary>
     public partial class EditUserModeInformation : SubWindowBase
     {

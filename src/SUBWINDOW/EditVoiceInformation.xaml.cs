@@ -7,7 +7,7 @@ using SIPManager.Util;
 namespace SIPManager.SUBWINDOW
 {
     /// <summary>
-    /// 09_Voice.xaml の相互作用ロジック
+    /// EditVoiceInformation.xaml の相互作用ロジック
     /// </summary>
     public partial class EditVoiceInformation : SubWindowBase
     {
