@@ -75,7 +75,7 @@ namespace SIPManager
         private void DoForceClose()
         {
             if (MessageOutput.Error("有効なイーサネットデバイスがありません。\r\n設定を確認してください。\r\n（OKを押すと終了します。）",
-                "エラー",
+                MessageOutput.CAPTION_ERROR,
                 MessageBoxButton.OK,
                 MessageBoxImage.Exclamation, 
                 MessageBoxResult.OK) == MessageBoxResult.OK)
@@ -217,8 +217,8 @@ namespace SIPManager
             this.WindowState = WindowState.Maximized;
 
             // The window-level font is inherited by every tab and grid that does not set its own.
-            this.FontFamily = new FontFamily("Meiryo UI");
-            this.FontSize = 12;
+            this.FontFamily = new FontFamily(ComConst.FONT_NAME_BASE);
+            this.FontSize = ComConst.FONT_SIZE_BASE;
             this.Title = LocalSetting.Application_Title + " Ver " + LocalSetting.Application_Ver;
         }
 
@@ -283,7 +283,7 @@ namespace SIPManager
                 dispTabDataTable_Maintenance();
 
             } catch (Exception ex) {
-                MessageOutput.Error("dispContents() Error : " + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("dispContents() Error : " + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
         }
         
@@ -306,8 +306,8 @@ namespace SIPManager
                 // exit question follows only if the user accepts losing edits.
                 if (PhoneManager.Instance.HasChangedValue())
                 {
-                    if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
-                        "確認",
+                    if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_DATA_DISCARD_CHK,
+                        MessageOutput.CAPTION_CONFIRM,
                         MessageBoxButton.YesNo,
                         MessageBoxImage.Asterisk, 
                         MessageBoxResult.No) == MessageBoxResult.No)
@@ -329,7 +329,7 @@ namespace SIPManager
         private void MenuVersion_Click(object sender, RoutedEventArgs e)
         {
             MessageOutput.Version(string.Empty + LocalSetting.Application_Title + " Ver" + LocalSetting.Application_Ver + Application_Copyright, 
-                "バージョン情報",
+                MessageOutput.TITLE_VERSION_INFON,
                 MessageBoxButton.OK,
                 MessageBoxImage.None,
                 MessageBoxResult.OK);
@@ -339,8 +339,8 @@ namespace SIPManager
         {
             WindowFtpSetting windowftpsetting = new WindowFtpSetting(PhoneManager.Instance.GroupData, CurrentGroupName);
             windowftpsetting.Owner = GetWindow(this);
-            bool? dialogResult1 = windowftpsetting.ShowDialog();
-            if (dialogResult1 == true)
+            bool? dialogResult = windowftpsetting.ShowDialog();
+            if (dialogResult == true)
             {
 
             }
@@ -353,8 +353,8 @@ namespace SIPManager
         {
             if (PhoneManager.Instance.HasChangedValue())
             {
-                if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
-                    "確認",
+                if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_DATA_DISCARD_CHK,
+                    MessageOutput.CAPTION_CONFIRM,
                     MessageBoxButton.YesNo,
                     MessageBoxImage.Asterisk,
                     MessageBoxResult.No) == MessageBoxResult.No)
@@ -382,8 +382,8 @@ namespace SIPManager
         {
             if (PhoneManager.Instance.HasChangedValue())
             {
-                if (MessageOutput.Confirm("編集中の設定データを保存してもよろしいですか？",
-                    "保存",
+                if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_SAVE_CHK,
+                    MessageOutput.TITLE_SAVE_CHK,
                     MessageBoxButton.YesNo,
                     MessageBoxImage.Asterisk,
                     MessageBoxResult.No) == MessageBoxResult.No)
@@ -411,7 +411,7 @@ namespace SIPManager
             short ret = -1;
 
                 // 実行メッセージ
-                if (MessageOutput.Confirm(string.Empty + "SIP端末設定ツールを終了しますか？　　", 
+                if (MessageOutput.Confirm(MessageOutput.CONFIRM_FINISH, 
                     LocalSetting.Application_Title + " Ver " + LocalSetting.Application_Ver,
                     MessageBoxButton.YesNo,
                     MessageBoxImage.Asterisk, MessageBoxResult.No) == MessageBoxResult.Yes) {
@@ -746,7 +746,6 @@ namespace SIPManager
 
                             ComStructure.DataKey sel_key;
                             sel_key.data_index = int.Parse(info.data_index);
-                            sel_key.data_index = int.Parse(info.data_index);
                             sel_key.mac_adr = info.mac_adr;
                             sel_key.incoming = "";
                             sel_key.extension = "";
@@ -983,7 +982,7 @@ namespace SIPManager
                     Directory.CreateDirectory(sb.ToString());
                 }
 
-                sb.Append("system.txt");
+                sb.Append(ComConst.FILE_NAME_DATA_SETTING);
                 ret = sb.ToString();
             }
             catch (Exception ex)
@@ -1086,7 +1085,7 @@ namespace SIPManager
             }
             catch (Exception ex)
             {
-                MessageOutput.Error("updateUserInformation() : システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("updateUserInformation() : システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
 
             return ret;
@@ -1134,7 +1133,7 @@ namespace SIPManager
             }
             catch (Exception ex)
             {
-                MessageOutput.Error("updateUserModeInformation() : システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("updateUserModeInformation() : システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
 
             return ret;
@@ -1168,7 +1167,7 @@ namespace SIPManager
             }
             catch (Exception ex)
             {
-                MessageOutput.Error("updateNetworkInformation() : システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("updateNetworkInformation() : システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
 
             return ret;
@@ -1204,7 +1203,7 @@ namespace SIPManager
             }
             catch (Exception ex)
             {
-                MessageOutput.Error("updateServerInformation() : システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("updateServerInformation() : システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
 
             return ret;
@@ -1238,7 +1237,7 @@ namespace SIPManager
             }
             catch (Exception ex)
             {
-                MessageOutput.Error("updateSipInformation() : システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("updateSipInformation() : システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
 
             return ret;
@@ -1272,7 +1271,7 @@ namespace SIPManager
             }
             catch (Exception ex)
             {
-                MessageOutput.Error("updateOutgoingInformation() : システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("updateOutgoingInformation() : システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
 
             return ret;
@@ -1307,7 +1306,7 @@ namespace SIPManager
             }
             catch (Exception ex)
             {
-                MessageOutput.Error("updateIncomingInformation() : システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("updateIncomingInformation() : システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
 
             return ret;
@@ -1341,7 +1340,7 @@ namespace SIPManager
             }
             catch (Exception ex)
             {
-                MessageOutput.Error("updateHoldInformation() : システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("updateHoldInformation() : システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
 
             return ret;
@@ -1375,7 +1374,7 @@ namespace SIPManager
             }
             catch (Exception ex)
             {
-                MessageOutput.Error("updateProgramableKeyInformation() : システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("updateProgramableKeyInformation() : システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
 
             return ret;
@@ -1411,7 +1410,7 @@ namespace SIPManager
             }
             catch (Exception ex)
             {
-                MessageOutput.Error("updateVoiceInformation() : システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("updateVoiceInformation() : システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
 
             return ret;
@@ -1446,7 +1445,7 @@ namespace SIPManager
             }
             catch (Exception ex)
             {
-                MessageOutput.Error("updateMaintenanceInformation() : システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("updateMaintenanceInformation() : システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
 
             return ret;
@@ -1481,7 +1480,7 @@ namespace SIPManager
             }
             catch (Exception ex)
             {
-                MessageOutput.Error("updateMaintenanceInformation() : システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("updateMaintenanceInformation() : システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
 
             return ret;
@@ -1517,7 +1516,7 @@ namespace SIPManager
             // A search needs a group, because its results belong to CurrentGroupName.
             if (tvGroupTree.SelectedItem == null)
             {
-                MessageOutput.Error("グループが選択されていません。　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("グループが選択されていません。　　　", MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
@@ -1525,8 +1524,8 @@ namespace SIPManager
             // declines here.
             if (PhoneManager.Instance.HasChangedValue())
             {
-                if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
-                    "確認",
+                if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_DATA_DISCARD_CHK,
+                    MessageOutput.CAPTION_CONFIRM,
                     MessageBoxButton.YesNo,
                     MessageBoxImage.Asterisk,
                     MessageBoxResult.No) == MessageBoxResult.No)
@@ -1535,8 +1534,8 @@ namespace SIPManager
                 }
             }
 
-            if (MessageOutput.Confirm("電話機検索を行いますか？　　　　　　", 
-                "電話機検索", 
+            if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_PHONE_SEARCH, 
+                MessageOutput.TITLE_PHONE_SEARCH, 
                 MessageBoxButton.YesNo, 
                 MessageBoxImage.Asterisk, 
                 MessageBoxResult.No) == MessageBoxResult.Yes) {
@@ -1555,7 +1554,7 @@ namespace SIPManager
             // The phone list holds the key columns used by every tab, so it is read-only here.
             if(tab_index == (int)ComConst.TabIndex.PhoneInfo)
             {
-                MessageOutput.Error("電話機一覧は編集できません。　　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_CANT_EDIT_TERMINAL, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
@@ -1566,8 +1565,8 @@ namespace SIPManager
                 if (select_list.Count == 1) {
                     
                     // 実行メッセージ
-                    if (MessageOutput.Confirm("設定データ編集を実行しますか？　　　", 
-                        "確認", 
+                    if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_DATA_EDIT, 
+                        MessageOutput.TITLE_EXECUTION_CHK, 
                         MessageBoxButton.YesNo, 
                         MessageBoxImage.Exclamation, 
                         MessageBoxResult.No) == MessageBoxResult.Yes) {
@@ -1578,16 +1577,16 @@ namespace SIPManager
                     
                 } else if (1 < select_list.Count) {
 
-                    MessageOutput.Error("編集データ選択は１つのみです。　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                    MessageOutput.Error(MessageOutput.ERROR_CHECK_MULTI, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
 
                 } else {
 
-                    MessageOutput.Error("選択されていません。　　　　　　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                    MessageOutput.Error(MessageOutput.ERROR_CHECK_NOTHING, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
 
                 }
             } catch (Exception ex) {
 
-                MessageOutput.Error("button_DataEdit_Click(): システムエラー" + ex.Message, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("button_DataEdit_Click(): システムエラー" + ex.Message, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
         }
 
@@ -1596,7 +1595,7 @@ namespace SIPManager
         {
             // The copy and paste keys are cleared afterwards whatever the result, so the next run
             // starts from the current check boxes.
-            bool ret = PhoneManager.Instance.InvokeCopyAndPaste(_copyData, _pasteDataList);
+            PhoneManager.Instance.InvokeCopyAndPaste(_copyData, _pasteDataList);
 
             ClearCopyAndPasteData();
         }
@@ -1606,7 +1605,7 @@ namespace SIPManager
         {
             if (tabContents.SelectedIndex != (int)ComConst.TabIndex.PhoneInfo)
             {
-                MessageOutput.Error("この操作は電話機一覧で行ってください。", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_OPRATE_TERMINAL, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
@@ -1634,18 +1633,15 @@ namespace SIPManager
                         _pasteDataList = new List<ComStructure.DataKey>();
                     }
 
-                    if (info.paste_flag)
+                    ComStructure.DataKey pasteKey = new ComStructure.DataKey()
                     {
-                        ComStructure.DataKey pasteKey = new ComStructure.DataKey()
-                        {
-                            mac_adr = info.mac_adr,
-                            incoming = info.incoming,
-                            extension = info.extension,
-                            ip_adr = info.ip_adr,
-                        };
+                        mac_adr = info.mac_adr,
+                        incoming = info.incoming,
+                        extension = info.extension,
+                        ip_adr = info.ip_adr,
+                    };
 
-                        _pasteDataList.Add(pasteKey);
-                    }
+                    _pasteDataList.Add(pasteKey);
                 }
             }
 
@@ -1656,7 +1652,7 @@ namespace SIPManager
             {
                 ClearCopyAndPasteData();
 
-                MessageOutput.Error("コピー元が選択されていません。　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_SELECT_COPY_NOTHING, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
@@ -1664,15 +1660,15 @@ namespace SIPManager
             {
                 ClearCopyAndPasteData();
 
-                MessageOutput.Error("ペースト先が選択されていません。　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_SELECT_PASTE_NOTHING, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
             // Applying the copy discards unsaved edits, so the user is asked before overwriting.
             if (PhoneManager.Instance.HasChangedValue())
             {
-                if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
-                    "確認",
+                if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_DATA_DISCARD_CHK,
+                    MessageOutput.CAPTION_CONFIRM,
                     MessageBoxButton.YesNo,
                     MessageBoxImage.Exclamation,
                     MessageBoxResult.No) == MessageBoxResult.No)
@@ -1682,8 +1678,8 @@ namespace SIPManager
                 }
             }
 
-            if (MessageOutput.Confirm("コピー元電話機の設定データをペースト先電話機の\n設定データに上書きしてもよろしいですか？",
-                "コピー＆ペースト",
+            if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_COPY_AND_PASTE,
+                MessageOutput.TITLE_COPY_AND_PASTE,
                 MessageBoxButton.YesNo,
                 MessageBoxImage.Asterisk,
                 MessageBoxResult.No) == MessageBoxResult.Yes)
@@ -1725,7 +1721,7 @@ namespace SIPManager
             int tab_index = tabContents.SelectedIndex;
             if (tab_index != (int)ComConst.TabIndex.PhoneInfo)
             {
-                MessageOutput.Error("この操作は電話機一覧で行ってください。", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_OPRATE_TERMINAL, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
@@ -1733,15 +1729,15 @@ namespace SIPManager
             List<ComStructure.DataKey> SelectTerminalData = getSelectDataList(tab_index);
             if (SelectTerminalData.Count == 0)
             {
-                MessageOutput.Error("電話機が選択されていません。　　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_SELECT_PHONE_NOTHING, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
             // 実行メッセージ
             if (PhoneManager.Instance.HasChangedValue())
             {
-                if (MessageOutput.Confirm("反映していない設定データがあります。送信してもよろしいですか？",
-                                            "確認",
+                if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_SEND_CHK,
+                                            MessageOutput.CAPTION_CONFIRM,
                                             MessageBoxButton.YesNo,
                                             MessageBoxImage.Asterisk,
                                             MessageBoxResult.No) == MessageBoxResult.No)
@@ -1750,8 +1746,8 @@ namespace SIPManager
                 }
             }
 
-            if (MessageOutput.Confirm("設定ファイルの送信を実行しますか？　", 
-                "設定ファイル送信", 
+            if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_FILE_SEND, 
+                MessageOutput.TITLE_DATA_SEND, 
                 MessageBoxButton.YesNo, 
                 MessageBoxImage.Asterisk, 
                 MessageBoxResult.No) == MessageBoxResult.Yes) {
@@ -1779,21 +1775,21 @@ namespace SIPManager
             int tab_index = tabContents.SelectedIndex;
             if (tab_index != (int)ComConst.TabIndex.PhoneInfo)
             {
-                MessageOutput.Error("この操作は電話機一覧で行ってください。", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_OPRATE_TERMINAL, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
             List<ComStructure.DataKey> SelectTerminalData = getSelectDataList(tab_index);
             if (SelectTerminalData.Count == 0)
             {
-                MessageOutput.Error("電話機が選択されていません。　　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_SELECT_PHONE_NOTHING, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
             if (PhoneManager.Instance.HasChangedValue())
             {
-                if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
-                    "確認",
+                if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_DATA_DISCARD_CHK,
+                    MessageOutput.CAPTION_CONFIRM,
                     MessageBoxButton.YesNo,
                     MessageBoxImage.Asterisk,
                     MessageBoxResult.No) == MessageBoxResult.No)
@@ -1802,8 +1798,8 @@ namespace SIPManager
                 }
             }
 
-            if (MessageOutput.Confirm("設定データ取込みを実行しますか？　　", 
-                "設定データ取込", 
+            if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_DATA_ACQUIRE, 
+                MessageOutput.TITLE_DATA_BACKUP, 
                 MessageBoxButton.YesNo,
                 MessageBoxImage.Asterisk,
                 MessageBoxResult.No) == MessageBoxResult.Yes) {
@@ -1818,14 +1814,14 @@ namespace SIPManager
             int tab_index = tabContents.SelectedIndex;
             if (tab_index != (int)ComConst.TabIndex.PhoneInfo)
             {
-                MessageOutput.Error("この操作は電話機一覧で行ってください。", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_OPRATE_TERMINAL, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
             List<ComStructure.DataKey> SelectTerminalData = getSelectDataList(tab_index);
             if (SelectTerminalData.Count == 0)
             {
-                MessageOutput.Error("電話機が選択されていません。　　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_SELECT_PHONE_NOTHING, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
@@ -1833,8 +1829,8 @@ namespace SIPManager
             // here.
             WindowFirmwareWrite windowfirmwarewrite = new WindowFirmwareWrite(CurrentGroupName, SelectTerminalData);
             windowfirmwarewrite.Owner = GetWindow(this);
-            bool? dialogResult1 = windowfirmwarewrite.ShowDialog();
-            if (dialogResult1 == true) {
+            bool? dialogResult = windowfirmwarewrite.ShowDialog();
+            if (dialogResult == true) {
 
             }
         }
@@ -1845,20 +1841,20 @@ namespace SIPManager
             int tab_index = tabContents.SelectedIndex;
             if (tab_index != (int)ComConst.TabIndex.PhoneInfo)
             {
-                MessageOutput.Error("この操作は電話機一覧で行ってください。", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_OPRATE_TERMINAL, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
             List<ComStructure.DataKey> SelectTerminalData = getSelectDataList(tab_index);
             if (SelectTerminalData.Count == 0)
             {
-                MessageOutput.Error("電話機が選択されていません。　　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_SELECT_PHONE_NOTHING, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
             // 実行メッセージ
-            if (MessageOutput.Confirm("電話帳データ取込みを実行しますか？　", 
-                "電話帳データ取込", 
+            if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_ADDRESSBOOK_ACQUIRE, 
+                MessageOutput.TITLE_ADDRESSBOOK_BACKUP, 
                 MessageBoxButton.YesNo,
                 MessageBoxImage.Asterisk,
                 MessageBoxResult.No) == MessageBoxResult.Yes) {
@@ -1881,21 +1877,21 @@ namespace SIPManager
             int tab_index = tabContents.SelectedIndex;
             if (tab_index != (int)ComConst.TabIndex.PhoneInfo)
             {
-                MessageOutput.Error("この操作は電話機一覧で行ってください。", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_OPRATE_TERMINAL, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
             List<ComStructure.DataKey> SelectTerminalData = getSelectDataList(tab_index);
             if (SelectTerminalData.Count == 0)
             {
-                MessageOutput.Error("電話機が選択されていません。　　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(MessageOutput.ERROR_SELECT_PHONE_NOTHING, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
             WindowAddressBook windowaddressbook = new WindowAddressBook(CurrentGroupName, SelectTerminalData);
             windowaddressbook.Owner = GetWindow(this);
-            bool? dialogResult1 = windowaddressbook.ShowDialog();
-            if (dialogResult1 == true) {
+            bool? dialogResult = windowaddressbook.ShowDialog();
+            if (dialogResult == true) {
 
             }
         }
@@ -1930,14 +1926,14 @@ namespace SIPManager
             // first.
             if (tvGroupTree.SelectedItem == null)
             {
-                MessageOutput.Error("グループが選択されていません。　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("グループが選択されていません。　　　", MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
             if (PhoneManager.Instance.HasChangedValue())
             {
-                if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
-                    "確認",
+                if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_DATA_DISCARD_CHK,
+                    MessageOutput.CAPTION_CONFIRM,
                     MessageBoxButton.YesNo,
                     MessageBoxImage.Asterisk,
                     MessageBoxResult.No) == MessageBoxResult.No)
@@ -1987,8 +1983,8 @@ namespace SIPManager
       
             if (PhoneManager.Instance.HasChangedValue())
             {
-                if (MessageOutput.Confirm("編集中の設定データは破棄されますがよろしいですか？",
-                                          "確認",
+                if (MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_DATA_DISCARD_CHK,
+                                          MessageOutput.CAPTION_CONFIRM,
                                           MessageBoxButton.YesNo,
                                           MessageBoxImage.Asterisk,
                                           MessageBoxResult.No) == MessageBoxResult.No)
@@ -2076,7 +2072,7 @@ namespace SIPManager
                     {
                         // 選択されていないセルを編集しようとしたらドロップダウンリストを開かないように変更する
                         comboBox.SelectedIndex = comboBox.OldValue;
-                        MessageOutput.Error("編集するには選択してください。　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                        MessageOutput.Error("編集するには選択してください。　　　", MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                         return;
                     }
 
@@ -2086,7 +2082,7 @@ namespace SIPManager
                     // コンボボックスのあるセルが開いていて、カレントセルじゃないときにコンボボックス動作を制御する
                     if (current_list.SelectedIndex != index && !isSkipCheck)
                     {
-                        MessageOutput.Error("選択行と編集行が一致していません。　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                        MessageOutput.Error("選択行と編集行が一致していません。　", MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                     }
                 }
             }
@@ -2107,7 +2103,7 @@ namespace SIPManager
                     {
                         // 選択されていなくてもフォーカスは当たる。カーソルは表示されないので当たってないように見えるが当たってる
                         GridRoot.Focus();
-                        MessageOutput.Error("編集するには選択してください。　　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                        MessageOutput.Error("編集するには選択してください。　　　", MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                         return;
                     }
 
@@ -2120,7 +2116,7 @@ namespace SIPManager
 
                         if (!isSkipCheck)
                         {
-                            MessageOutput.Error("選択行と編集行が一致していません。　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                            MessageOutput.Error("選択行と編集行が一致していません。　", MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                         }
                     }
                 }
@@ -2135,7 +2131,6 @@ namespace SIPManager
         {
             isSkipCheck = false;
             string idxStr = "0";
-            int tab_index = tabContents.SelectedIndex;
 
             try
             {

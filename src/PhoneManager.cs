@@ -1516,7 +1516,7 @@ namespace SIPManager
                 // The dialog is closed before the error is shown, so that the message box is not
                 // owned by a window that is closing.
                 progressBarWindow.Close();
-                MessageOutput.Error("ファイルにアクセスできません。　　　\n使用中の system.txt があります。", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("ファイルにアクセスできません。　　　\n使用中の system.txt があります。", MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 // This return only leaves the lambda. Save stops through its own return.
                 return;
             });

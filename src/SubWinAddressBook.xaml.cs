@@ -42,8 +42,8 @@ namespace SIPManager
 
         public override void initSubWindow()
         {
-            FontFamily = new FontFamily("Meiryo UI");
-            FontSize = 12;
+            FontFamily = new FontFamily(ComConst.FONT_NAME_BASE);
+            FontSize = ComConst.FONT_SIZE_BASE;
 
             this.Title = "電話帳ファイル送信";
             List<AddressBookList> combobox_list = new List<AddressBookList>();
@@ -57,8 +57,7 @@ namespace SIPManager
             // off, so nothing can be sent.
             if (files.Length == 0)
             {
-                AddressBookList value;
-                value = new AddressBookList("", "");
+                AddressBookList value = new AddressBookList("", "");
                 value.value = "0";
                 value.Name = "ファイルが有りません。";
                 combobox_list.Add(value);
@@ -71,8 +70,7 @@ namespace SIPManager
             Int32 index = 0;
             foreach (string item in files)
             {
-                AddressBookList value;
-                value = new AddressBookList("", "");
+                AddressBookList value = new AddressBookList("", "");
                 value.value = index.ToString();
                 value.Name = System.IO.Path.GetRelativePath(PhoneManager.GetGroupAddressPath(this.group_name), item);
                 combobox_list.Add(value);
@@ -103,8 +101,8 @@ namespace SIPManager
             // path, so that path has to end with a separator.
             string text = PhoneManager.GetGroupAddressPath(this.group_name) + this.ComboBox_AdrsBook.Text;
             // The progress window is not shown here. It is only handed to FtpRequestAsync.
-            FtpRequestAsync pbaw = new FtpRequestAsync(progressBarWindow);
-            pbaw.AddressBookWrite(this.group_name, this.SelectTerminalData, text);
+            FtpRequestAsync requester = new FtpRequestAsync(progressBarWindow);
+            requester.AddressBookWrite(this.group_name, this.SelectTerminalData, text);
         }
 
         public override bool CheckTextValue()

@@ -65,7 +65,7 @@ namespace SIPManager
             {
                 // Puts back the password loaded for the selected group before the error is shown.
                 txtFtpPassword.Text = _beforePassword;
-                MessageOutput.Error("パスワードが設定されていません。　　", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("パスワードが設定されていません。　　", MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
@@ -101,8 +101,8 @@ namespace SIPManager
 
         public override void initSubWindow()
         {
-            FontFamily = new FontFamily("Meiryo UI");
-            FontSize = 12;
+            FontFamily = new FontFamily(ComConst.FONT_NAME_BASE);
+            FontSize = ComConst.FONT_SIZE_BASE;
 
             this.Title = "FTP設定";
             List<GroupList> combobox_list = new List<GroupList>();

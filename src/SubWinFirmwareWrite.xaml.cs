@@ -52,7 +52,7 @@ namespace SIPManager
         {
             if (string.IsNullOrEmpty(this.ComboBox_FirmList.Text))
             {
-                MessageOutput.Error("ファームウェアが選択されていません。", "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error("ファームウェアが選択されていません。", MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
                 return;
             }
 
@@ -68,8 +68,8 @@ namespace SIPManager
             // This rebuilds the path from the shown Name. Both this and the listing below are
             // relative to the current working directory.
             string text = ".\\Firm\\" + this.ComboBox_FirmList.Text;
-            FtpRequestAsync pbaw = new FtpRequestAsync(progressBarWindow);
-            pbaw.FirmwareWrite(this.group_name, this.SelectTerminalData, text);
+            FtpRequestAsync requester = new FtpRequestAsync(progressBarWindow);
+            requester.FirmwareWrite(this.group_name, this.SelectTerminalData, text);
         }
 
         public override bool CheckTextValue()
@@ -85,8 +85,8 @@ namespace SIPManager
 
         public override void initSubWindow()
         {
-            FontFamily = new FontFamily("Meiryo UI");
-            FontSize = 12;
+            FontFamily = new FontFamily(ComConst.FONT_NAME_BASE);
+            FontSize = ComConst.FONT_SIZE_BASE;
 
             this.Title = "ファームウェア転送";
             List<FileList> combobox_list = new List<FileList>();
@@ -100,8 +100,7 @@ namespace SIPManager
             // turned off.
             if (files.Length == 0)
             {
-                FileList value;
-                value = new FileList("", "");
+                FileList value = new FileList("", "");
                 value.value = "0";
                 value.Name = "ファイルが有りません。";
                 combobox_list.Add(value);
@@ -114,8 +113,7 @@ namespace SIPManager
             Int32 index = 0;
             foreach (string item in files)
             {
-                FileList value;
-                value = new FileList("", "");
+                FileList value = new FileList("", "");
                 value.value = index.ToString();
                 // Only the leading folder is removed, so subfolders stay in the Name. For example,
                 // ".\Firm\A\x.bin" is shown as "A\x.bin", and the line above rebuilds the full

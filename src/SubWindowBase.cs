@@ -103,7 +103,7 @@ namespace SIPManager
         /// <summary>
         /// 画面のデータを取出し、呼出し元の対象データクラスに格納
         /// </summary>
-        public virtual void DataConbining()
+        public virtual void DataCombining()
         {
         }
 
@@ -124,8 +124,8 @@ namespace SIPManager
             // The default button is No, so pressing Enter on the prompt does not apply the
             // changes.
             if (MessageOutput.Confirm(
-                "編集中の設定データを反映してもよろしいですか？",
-                "確認",
+                MessageOutput.CONFIRM_COMMAND_REFLECTION_CHK,
+                MessageOutput.TITLE_REFLECTION_CHK,
                 MessageBoxButton.YesNo,
                 MessageBoxImage.Asterisk,
                 MessageBoxResult.No) == MessageBoxResult.No)
@@ -134,8 +134,8 @@ namespace SIPManager
             }
 
             // データ格納
-            DataConbining();
-            // DataConbining has to run before DialogResult is set, because the caller reads the
+            DataCombining();
+            // DataCombining has to run before DialogResult is set, because the caller reads the
             // stored data once the dialog reports true. Setting DialogResult is only valid for a
             // dialog opened with ShowDialog.
             DialogResult = true;
@@ -156,7 +156,7 @@ namespace SIPManager
             if (IsUpdated())
             {
                 msgResult = MessageOutput.Confirm(
-                    "反映していない変更があります。取消してもよろしいですか？",
+                    MessageOutput.CONFIRM_EDIT_NOTREFLECT,
                     null,
                     MessageBoxButton.YesNo,
                     MessageBoxImage.Exclamation,

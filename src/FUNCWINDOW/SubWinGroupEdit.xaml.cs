@@ -53,7 +53,7 @@ namespace SIPManager.FUNCWINDOW
         {
             if (listView.SelectedItem == null)
             {
-                MessageOutput.Error("グループが選択されていません。　　　", "エラー");
+                MessageOutput.Error("グループが選択されていません。　　　", MessageOutput.CAPTION_ERROR);
                 return;
             }
 
@@ -64,7 +64,7 @@ namespace SIPManager.FUNCWINDOW
             }
 
             // [yesで削除] [noで削除しない]
-            if ((PhoneManager.Instance.HasChangedValue() ? MessageOutput.Confirm("指定されたグループの全データが削除されますがよろしいですか？\n編集中のデータは破棄されます。", "グループ削除") : MessageOutput.Confirm("指定されたグループの全データが削除されますがよろしいですか？", "グループ削除")) == MessageBoxResult.No)
+            if ((PhoneManager.Instance.HasChangedValue() ? MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_GROUP_DELETE_CHK_HAS_EDIT_DATA, MessageOutput.TITLE_GROUP_DELETE_CHK) : MessageOutput.Confirm(MessageOutput.CONFIRM_COMMAND_GROUP_DELETE_CHK, MessageOutput.TITLE_GROUP_DELETE_CHK)) == MessageBoxResult.No)
             {
                 return;
             }
@@ -132,17 +132,17 @@ namespace SIPManager.FUNCWINDOW
             // The invalid file name characters include the path separators, so a group name always
             // maps to a single folder level. A name of dots alone would be the groups folder itself
             // or its parent.
-            var invalops = System.IO.Path.GetInvalidFileNameChars();
+            var invalidChars = System.IO.Path.GetInvalidFileNameChars();
 
-            if (new_group.IndexOfAny(invalops) >= 0 || new_group.Trim('.').Length == 0)
+            if (new_group.IndexOfAny(invalidChars) >= 0 || new_group.Trim('.').Length == 0)
             {
-                MessageOutput.Error("グループ名が不正または、すでに使用されています。", "エラー");
+                MessageOutput.Error(MessageOutput.ERROR_GROUP_NAME_INVALID, MessageOutput.CAPTION_ERROR);
                 return;
             }
 
             if(IsValidFileName(new_group) == false)
             {
-                MessageOutput.Error("グループ名が不正または、すでに使用されています。", "エラー");
+                MessageOutput.Error(MessageOutput.ERROR_GROUP_NAME_INVALID, MessageOutput.CAPTION_ERROR);
                 return;
             }
 
@@ -154,7 +154,7 @@ namespace SIPManager.FUNCWINDOW
                     // Folder names ignore letter case, so the names are compared without it.
                     if (string.Equals(data.Name, new_group, StringComparison.OrdinalIgnoreCase))
                     {
-                        MessageOutput.Error("グループ名が不正または、すでに使用されています。", "エラー");
+                        MessageOutput.Error(MessageOutput.ERROR_GROUP_NAME_INVALID, MessageOutput.CAPTION_ERROR);
                         return;
                     }
                 }

@@ -54,8 +54,7 @@ namespace SIPManager.MainWindowContents
                 // not toggled.
                 if (is_copy_setting == false)
                 {
-                    string msg = "コピー元が選択されていません。　　　";
-                    MessageOutput.Error(msg, "エラー", MessageBoxButton.OK, MessageBoxImage.Warning, MessageBoxResult.OK);
+                    MessageOutput.Error(MessageOutput.ERROR_SELECT_COPY_NOTHING, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Warning, MessageBoxResult.OK);
                     return;
                 }
 

@@ -129,7 +129,7 @@ namespace SIPManager.SUBWINDOW
         /// This is the same write-back as in IsUpdated. It throws if a code box does not hold an
         /// integer.
         /// </summary>
-        public override void DataConbining() {
+        public override void DataCombining() {
             ParseToInfo();
         }
 

@@ -128,8 +128,6 @@ namespace SIPManager.Util
 
                 // ファイルを移動
                 File.Move(srcFileName, dstFileName);
-
-                File.Exists(srcFileName);
             }
             catch(System.Exception)
             {

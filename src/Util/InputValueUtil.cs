@@ -215,7 +215,7 @@ namespace SIPManager.Util
                 }
                 // failedAction runs before the dialog is shown, so any revert it performs is
                 // already visible behind the modal message.
-                MessageOutput.Error(msg, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(msg, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
         }
 
@@ -402,7 +402,7 @@ namespace SIPManager.Util
                 textBox.Text = textBox.OldValue;
                 textBox.SelectionStart = textBox.Text.Length;
                 textBox.SelectionLength = 0;
-                MessageOutput.Error(msg, "エラー", MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
+                MessageOutput.Error(msg, MessageOutput.CAPTION_ERROR, MessageBoxButton.OK, MessageBoxImage.Exclamation, MessageBoxResult.OK);
             }
             return rtc;
         }
